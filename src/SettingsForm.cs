@@ -194,20 +194,19 @@ namespace Programmers_Backup_Utility
 
             if (chkNetworkLocation.Checked == true)
             {
-                // The label is appended with no separator, so the location needs a trailing
-                // backslash: "D:\Backups\" plus "Proj" gives "D:\Backups\Proj", while "D:\Backups"
-                // gives "D:\BackupsProj".
-                if (Directory.Exists(txtNetworkLocation.Text + NetworkLocationLabel) == false)
+                // The label is a subfolder of the location: "D:\Backups" and "Proj" give
+                // "D:\Backups\Proj".
+                if (Directory.Exists(Path.Combine(txtNetworkLocation.Text, NetworkLocationLabel)) == false)
                 {
-                    Directory.CreateDirectory(txtNetworkLocation.Text + NetworkLocationLabel);
+                    Directory.CreateDirectory(Path.Combine(txtNetworkLocation.Text, NetworkLocationLabel));
                 }
             }
 
             if (chkAlternateLocation.Checked == true)
             {
-                if (Directory.Exists(txtAlternateLocation.Text + AlternateLocationLabel) == false)
+                if (Directory.Exists(Path.Combine(txtAlternateLocation.Text, AlternateLocationLabel)) == false)
                 {
-                    Directory.CreateDirectory(txtAlternateLocation.Text + AlternateLocationLabel);
+                    Directory.CreateDirectory(Path.Combine(txtAlternateLocation.Text, AlternateLocationLabel));
                 }
             }
             
@@ -231,62 +230,61 @@ namespace Programmers_Backup_Utility
             // Project Source
             string Rline = Rdata[0];
             string[] Rstring;
-            // Only the piece between the first and second '=' is read, so a value holding '='
-            // comes back cut short. For example, "ProjectSource=C:\Dev" splits into
-            // "ProjectSource" and "C:\Dev".
-            Rstring = Rline.Split('=');
+            // Each line is split once, at its first '=', so a value holding '=' comes back whole.
+            // For example, "ProjectSource=C:\Dev" splits into "ProjectSource" and "C:\Dev".
+            Rstring = Rline.Split(new char[] { '=' }, 2);
             txtProjectSourceLocation.Text = Rstring[1];
 
             // SkyDrive Data
             string Rline2 = Rdata[1];
-            Rstring = Rline2.Split('=');
+            Rstring = Rline2.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkSkyDrive.Checked = true; }
 
             string Rline3 = Rdata[2];
-            Rstring = Rline3.Split('=');
+            Rstring = Rline3.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbSkyDriveRecentOnly.Checked = true; }
             // Both buttons sit in the same group box, so checking this one clears the Recent Only
             // default.
             if (Rstring[1] == "2") { rdbSkyDriveRecentAndOlder.Checked = true; }
 
             string Rline4 = Rdata[3];
-            Rstring = Rline4.Split('=');
+            Rstring = Rline4.Split(new char[] { '=' }, 2);
             txtSkyDriveLabel.Text = Rstring[1];
 
             // Network Location
             string Rline5 = Rdata[4];
-            Rstring = Rline5.Split('=');
+            Rstring = Rline5.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkNetworkLocation.Checked = true; }
 
             string Rline6 = Rdata[5];
-            Rstring = Rline6.Split('=');
+            Rstring = Rline6.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbNetworkRecentOnly.Checked = true; }
             if (Rstring[1] == "2") { rdbNetworkRecentAndOlder.Checked = true; }
 
             string Rline7 = Rdata[6];
-            Rstring = Rline7.Split('=');
+            Rstring = Rline7.Split(new char[] { '=' }, 2);
             txtNetworkLabel.Text = Rstring[1];
 
             string Rline8 = Rdata[7];
-            Rstring = Rline8.Split('=');
+            Rstring = Rline8.Split(new char[] { '=' }, 2);
             txtNetworkLocation.Text = Rstring[1];
 
             // Alternate Location
             string Rline9 = Rdata[8];
-            Rstring = Rline9.Split('=');
+            Rstring = Rline9.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkAlternateLocation.Checked = true; }
 
             string Rline10 = Rdata[9];
-            Rstring = Rline10.Split('=');
+            Rstring = Rline10.Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbAlternateRecentOnly.Checked = true; }
             if (Rstring[1] == "2") { rdbAlternateRecentAndOlder.Checked = true; }
 
             string Rline11 = Rdata[10];
-            Rstring = Rline11.Split('=');
+            Rstring = Rline11.Split(new char[] { '=' }, 2);
             txtAlternateLabel.Text = Rstring[1];
 
             string Rline12 = Rdata[11];
-            Rstring = Rline12.Split('=');
+            Rstring = Rline12.Split(new char[] { '=' }, 2);
             txtAlternateLocation.Text = Rstring[1];
         }
 
