@@ -194,19 +194,19 @@ namespace Programmers_Backup_Utility
 
             if (chkNetworkLocation.Checked == true)
             {
-                // The label is a subfolder of the location: "D:\Backups" and "Proj" give
-                // "D:\Backups\Proj".
-                if (Directory.Exists(Path.Combine(txtNetworkLocation.Text, NetworkLocationLabel)) == false)
+                // The label is a subfolder of the stored location, the one the check above uses:
+                // "D:\Backups" and "Proj" give "D:\Backups\Proj".
+                if (Directory.Exists(Path.Combine(NetworkLocation, NetworkLocationLabel)) == false)
                 {
-                    Directory.CreateDirectory(Path.Combine(txtNetworkLocation.Text, NetworkLocationLabel));
+                    Directory.CreateDirectory(Path.Combine(NetworkLocation, NetworkLocationLabel));
                 }
             }
 
             if (chkAlternateLocation.Checked == true)
             {
-                if (Directory.Exists(Path.Combine(txtAlternateLocation.Text, AlternateLocationLabel)) == false)
+                if (Directory.Exists(Path.Combine(AlternateLocation, AlternateLocationLabel)) == false)
                 {
-                    Directory.CreateDirectory(Path.Combine(txtAlternateLocation.Text, AlternateLocationLabel));
+                    Directory.CreateDirectory(Path.Combine(AlternateLocation, AlternateLocationLabel));
                 }
             }
             

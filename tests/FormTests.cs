@@ -136,6 +136,16 @@ namespace Programmers_Backup_Utility.Tests
             Assert.True(Directory.Exists(Path.Combine(Home, "OneDrive", "One")));
             Assert.True(Directory.Exists(Path.Combine(net, "NetProj")));
             Assert.True(Directory.Exists(Path.Combine(alt, "AltProj")));
+
+            // An emptied location box keeps the stored location, so the new labels go under it too.
+            Set(form, "txtNetworkLocation", "");
+            Set(form, "txtNetworkLabel", "NetProj2");
+            Set(form, "txtAlternateLocation", "");
+            Set(form, "txtAlternateLabel", "AltProj2");
+            Get<Button>(form, "cmdApply").PerformClick();
+
+            Assert.True(Directory.Exists(Path.Combine(net, "NetProj2")));
+            Assert.True(Directory.Exists(Path.Combine(alt, "AltProj2")));
         }
 
         [Fact]
