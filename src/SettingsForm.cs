@@ -228,63 +228,51 @@ namespace Programmers_Backup_Utility
             string[] Rdata = File.ReadAllLines(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\my documents\zalderex\PBackup Utility\config.ini");
 
             // Project Source
-            string Rline = Rdata[0];
             string[] Rstring;
             // Each line is split once, at its first '=', so a value holding '=' comes back whole.
             // For example, "ProjectSource=C:\Dev" splits into "ProjectSource" and "C:\Dev".
-            Rstring = Rline.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[0].Split(new char[] { '=' }, 2);
             txtProjectSourceLocation.Text = Rstring[1];
 
             // SkyDrive Data
-            string Rline2 = Rdata[1];
-            Rstring = Rline2.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[1].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkSkyDrive.Checked = true; }
 
-            string Rline3 = Rdata[2];
-            Rstring = Rline3.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[2].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbSkyDriveRecentOnly.Checked = true; }
             // Both buttons sit in the same group box, so checking this one clears the Recent Only
             // default.
             if (Rstring[1] == "2") { rdbSkyDriveRecentAndOlder.Checked = true; }
 
-            string Rline4 = Rdata[3];
-            Rstring = Rline4.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[3].Split(new char[] { '=' }, 2);
             txtSkyDriveLabel.Text = Rstring[1];
 
             // Network Location
-            string Rline5 = Rdata[4];
-            Rstring = Rline5.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[4].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkNetworkLocation.Checked = true; }
 
-            string Rline6 = Rdata[5];
-            Rstring = Rline6.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[5].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbNetworkRecentOnly.Checked = true; }
             if (Rstring[1] == "2") { rdbNetworkRecentAndOlder.Checked = true; }
 
-            string Rline7 = Rdata[6];
-            Rstring = Rline7.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[6].Split(new char[] { '=' }, 2);
             txtNetworkLabel.Text = Rstring[1];
 
-            string Rline8 = Rdata[7];
-            Rstring = Rline8.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[7].Split(new char[] { '=' }, 2);
             txtNetworkLocation.Text = Rstring[1];
 
             // Alternate Location
-            string Rline9 = Rdata[8];
-            Rstring = Rline9.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[8].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "true") { chkAlternateLocation.Checked = true; }
 
-            string Rline10 = Rdata[9];
-            Rstring = Rline10.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[9].Split(new char[] { '=' }, 2);
             if (Rstring[1] == "1") { rdbAlternateRecentOnly.Checked = true; }
             if (Rstring[1] == "2") { rdbAlternateRecentAndOlder.Checked = true; }
 
-            string Rline11 = Rdata[10];
-            Rstring = Rline11.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[10].Split(new char[] { '=' }, 2);
             txtAlternateLabel.Text = Rstring[1];
 
-            string Rline12 = Rdata[11];
-            Rstring = Rline12.Split(new char[] { '=' }, 2);
+            Rstring = Rdata[11].Split(new char[] { '=' }, 2);
             txtAlternateLocation.Text = Rstring[1];
         }
 
