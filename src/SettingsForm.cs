@@ -8,11 +8,9 @@ namespace Programmers_Backup_Utility
     public partial class settings : Form
     {
         // Save Variables
+        // These values are static, so they outlive the form and are shared by every instance
+        // within the process.
         private static string SkyDriveChk = "";
-        /// <summary>
-        /// These values are static, so they outlive the form and are shared by every instance
-        /// within the process.
-        /// </summary>
         private static string SkyDriveRecentOrAll = "";
         private static string SkyDriveLabel = "";
         private static string AlternateLocationChk = "";
@@ -55,7 +53,7 @@ namespace Programmers_Backup_Utility
             // earlier instance of the form.
             if (txtSkyDriveLabel.Text != "") { SkyDriveLabel = txtSkyDriveLabel.Text; }
 
-            // Altenate Checks
+            // Alternate Checks
             if (chkAlternateLocation.Checked == true) { AlternateLocationChk = "true"; }
             else { AlternateLocationChk = "false"; }
             if (rdbAlternateRecentOnly.Checked == true) { AlternateLocationRecentOrAll = "1"; }
